@@ -1,0 +1,625 @@
+using Memory_Freeo_Installer_Plus;
+using Memory_Freeo_Installer_Plus.My;
+using Memory_Freeo_Installer_Plus.My.Resources;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using IWshRuntimeLibrary;
+
+namespace Memory_Freeo_Installer_Plus
+{
+    [DesignerGenerated()]
+    public class Form5 : Form
+    {
+        // Fields
+        private IContainer components;
+        /// <summary>
+        /// Set to 1 by DoWork when it ends, and read in RunWorkerCompleted.
+        /// </summary>
+        private int Completed;
+        /// <summary>
+        /// Destination path of the program file, fixed when the form is constructed.
+        /// </summary>
+        private object Read;
+
+        // Methods
+        public Form5()
+        {
+            this.FormClosing += new FormClosingEventHandler(this.Form5_FormClosing);
+            this.Load += new EventHandler(this.Form5_Load);
+            // Full path of the installed program: the folder held in VarModule.USerGlobal with the
+            // file name appended directly, so that folder value must already end with a path
+            // separator.
+            this.Read = Operators.ConcatenateObject(VarModule.USerGlobal, "Memory Freeo Plus.exe");
+            this.InitializeComponent();
+        }
+
+        [DebuggerNonUserCode()]
+        protected override void Dispose(bool disposing)
+        {
+            try
+            {
+                if ((disposing && (this.components != null)))
+                {
+                    this.components.Dispose();
+                }
+            }
+            finally
+            {
+                base.Dispose(disposing);
+            }
+        }
+
+        [DebuggerStepThrough()]
+        private void InitializeComponent()
+        {
+            this.components = new Container();
+            ComponentResourceManager manager = new ComponentResourceManager(typeof(Form5));
+            this.Panel1 = new Panel();
+            this.Label3 = new Label();
+            this.ProgressBar1 = new ProgressBar();
+            this.Panel2 = new Panel();
+            this.PictureBox1 = new PictureBox();
+            this.Label2 = new Label();
+            this.Label1 = new Label();
+            this.Button1 = new Button();
+            this.Timer1 = new System.Windows.Forms.Timer(this.components);
+            this.Timer3 = new System.Windows.Forms.Timer(this.components);
+            this.BackgroundWorker1 = new BackgroundWorker();
+            this.Panel1.SuspendLayout();
+            this.Panel2.SuspendLayout();
+            this.PictureBox1.BeginInit();
+            this.SuspendLayout();
+            this.Panel1.BorderStyle = BorderStyle.Fixed3D;
+            this.Panel1.Controls.Add(this.Label3);
+            this.Panel1.Controls.Add(this.ProgressBar1);
+            Point location = new Point(0, 0x3e);
+            this.Panel1.Location = location;
+            this.Panel1.Name = "Panel1";
+            Size size = new Size(0x1f7, 0xdf);
+            this.Panel1.Size = size;
+            this.Panel1.TabIndex = 0;
+            this.Label3.AutoSize = true;
+            location = new Point(0x23, 12);
+            this.Label3.Location = location;
+            this.Label3.Name = "Label3";
+            size = new Size(0x31, 0x11);
+            this.Label3.Size = size;
+            this.Label3.TabIndex = 1;
+            this.Label3.Text = "Installing";
+            this.Label3.UseCompatibleTextRendering = true;
+            location = new Point(0x26, 0x29);
+            this.ProgressBar1.Location = location;
+            this.ProgressBar1.Name = "ProgressBar1";
+            size = new Size(0x1a3, 0x15);
+            this.ProgressBar1.Size = size;
+            this.ProgressBar1.TabIndex = 0;
+            this.Panel2.BackColor = SystemColors.ActiveCaptionText;
+            this.Panel2.Controls.Add(this.PictureBox1);
+            this.Panel2.Controls.Add(this.Label2);
+            this.Panel2.Controls.Add(this.Label1);
+            location = new Point(0, -1);
+            this.Panel2.Location = location;
+            this.Panel2.Name = "Panel2";
+            size = new Size(0x1f8, 0x3f);
+            this.Panel2.Size = size;
+            this.Panel2.TabIndex = 1;
+            this.PictureBox1.Image = Resources.Logo;
+            location = new Point(0x1a7, 3);
+            this.PictureBox1.Location = location;
+            this.PictureBox1.Name = "PictureBox1";
+            size = new Size(0x48, 0x39);
+            this.PictureBox1.Size = size;
+            this.PictureBox1.SizeMode = PictureBoxSizeMode.Zoom;
+            this.PictureBox1.TabIndex = 2;
+            this.PictureBox1.TabStop = false;
+            this.Label2.AutoSize = true;
+            location = new Point(0x23, 0x1d);
+            this.Label2.Location = location;
+            this.Label2.Name = "Label2";
+            size = new Size(0x14c, 0x11);
+            this.Label2.Size = size;
+            this.Label2.TabIndex = 1;
+            this.Label2.Text = "Please wait while Setup installs Memory Freeo on your computer.";
+            this.Label2.UseCompatibleTextRendering = true;
+            this.Label1.AutoSize = true;
+            this.Label1.Font = new Font("Microsoft Sans Serif", 9f, FontStyle.Bold, GraphicsUnit.Point, 0);
+            location = new Point(0x13, 8);
+            this.Label1.Location = location;
+            this.Label1.Name = "Label1";
+            size = new Size(0x38, 0x13);
+            this.Label1.Size = size;
+            this.Label1.TabIndex = 0;
+            this.Label1.Text = "Installing";
+            this.Label1.UseCompatibleTextRendering = true;
+            location = new Point(0x192, 0x127);
+            this.Button1.Location = location;
+            this.Button1.Name = "Button1";
+            size = new Size(0x56, 0x19);
+            this.Button1.Size = size;
+            this.Button1.TabIndex = 2;
+            this.Button1.Text = "Cancel";
+            this.Button1.UseCompatibleTextRendering = true;
+            this.Button1.UseVisualStyleBackColor = true;
+            SizeF neededF = new SizeF(6f, 13f);
+            this.AutoScaleDimensions = neededF;
+            this.AutoScaleMode = AutoScaleMode.Font;
+            size = new Size(500, 0x148);
+            this.ClientSize = size;
+            this.Controls.Add(this.Button1);
+            this.Controls.Add(this.Panel2);
+            this.Controls.Add(this.Panel1);
+            this.Icon = (Icon)manager.GetObject("$this.Icon");
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "Form5";
+            this.StartPosition = FormStartPosition.CenterScreen;
+            this.Text = "Setup - Memory Freeo";
+            this.Panel1.ResumeLayout(false);
+            this.Panel1.PerformLayout();
+            this.Panel2.ResumeLayout(false);
+            this.Panel2.PerformLayout();
+            this.PictureBox1.EndInit();
+            this.ResumeLayout(false);
+        }
+
+        /// <summary>
+        /// Cancelling only starts Timer3. The bar is then wound back and the application exits.
+        /// </summary>
+        private void Button1_Click(object sender, EventArgs e)
+        {
+            if (MessageBox.Show("Are you sure you want to Exit The Setup ?", "Setup Interuppted", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.Yes)
+            {
+                Interaction.MsgBox("BackTracking Current Progress", MsgBoxStyle.Information, "Setup Cancelled");
+                this.Timer3.Start();
+            }
+        }
+
+        /// <summary>
+        /// Runs on a worker thread. It copies the embedded program into the destination file in
+        /// chunks and reports the percentage after each chunk.
+        /// </summary>
+        private void BackgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
+        {
+            // The argument is built in Form5_Load as { source, destination }, so index 0 is read
+            // from and index 1 is written to.
+            Stream[] argument = (Stream[])e.Argument;
+            Stream stream = argument[0];
+            Stream stream2 = argument[1];
+            byte[] buffer = new byte[148577];
+            int num;
+            int num3;
+            int num2;
+            try
+            {
+                num3 = 0;
+                do
+                {
+                    // Read may return fewer bytes than asked for. Only the count returned is
+                    // written and added to the total.
+                    num = stream.Read(buffer, 0, buffer.Length);
+                    stream2.Write(buffer, 0, num);
+                    num3 = checked(num3 + num);
+                    // Percentage of the resource read so far, rounded to a whole number. For a
+                    // 297154-byte resource, the first chunk of 148577 bytes gives 50 and the
+                    // second gives 100. The last Read returns 0 and reports 100 again.
+                    num2 = checked((int)Math.Round((double)num3 / (double)stream.Length * 100.0));
+                    if ((num2 % 1) == 0)
+                    {
+                        this.BackgroundWorker1.ReportProgress(num2);
+                    }
+                }
+                while (num != 0);
+            }
+            catch (Exception exception1)
+            {
+                ProjectData.SetProjectError(exception1);
+                Exception exception = exception1;
+                Interaction.MsgBox("Woof", MsgBoxStyle.OkOnly, null);
+                ProjectData.ClearProjectError();
+            }
+            finally
+            {
+                // Both streams are opened in Form5_Load and closed only here, on the worker
+                // thread, whether or not the copy threw.
+                stream.Dispose();
+                stream2.Dispose();
+                this.Timer1.Stop();
+                Interaction.MsgBox("Memory Freeo Plus was Succesfully Installed", MsgBoxStyle.Information, null);
+                // Signals RunWorkerCompleted to close this step and open the next one.
+                this.Completed = 1;
+            }
+        }
+
+        /// <summary>
+        /// Raised on the UI thread, so the bar can be set here. Values stay in 0 to 100, the bar's
+        /// default range.
+        /// </summary>
+        private void BackgroundWorker1_ProgressChanged(object sender, ProgressChangedEventArgs e)
+        {
+            this.ProgressBar1.Value = e.ProgressPercentage;
+        }
+
+        private void BackgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            // Completed is set only at the end of DoWork, so this is skipped until that code has
+            // run.
+            if (this.Completed == 1)
+            {
+                // Published only after a completed copy, so the shortcut made on close points at
+                // the installed program file.
+                VarModule.UserGlobalFinal = RuntimeHelpers.GetObjectValue(this.Read);
+                this.Label3.Text = "Installing has Finished Proceeding to Next Step";
+                // Closing raises Form5_FormClosing, which writes the icon and shortcut before the
+                // next step is shown.
+                base.Close();
+                Memory_Freeo_Installer_Plus.My.MyProject.Forms.Form6.Show();
+            }
+        }
+
+        /// <summary>
+        /// Runs on every close of this form. It writes the icon and a shortcut into a "Memory Freeo
+        /// Plus" folder under the Start-menu Programs directory. The shortcut target is
+        /// VarModule.UserGlobalFinal, which is only set after a completed copy.
+        /// </summary>
+        private void Form5_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            // The folder must exist before the icon file and the shortcut are written into it.
+            Memory_Freeo_Installer_Plus.My.MyProject.Computer.FileSystem.CreateDirectory(Memory_Freeo_Installer_Plus.My.MyProject.Computer.FileSystem.SpecialDirectories.Programs + @"\Memory Freeo Plus\");
+            FileStream stream = new FileStream(Memory_Freeo_Installer_Plus.My.MyProject.Computer.FileSystem.SpecialDirectories.Programs + @"\Memory Freeo Plus\MemoryFreeoPlus Icon.ico", FileMode.OpenOrCreate);
+            Memory_Freeo_Installer_Plus.My.Resources.Resources.process.Save(stream);
+            stream.Close();
+            stream.Dispose();
+            WshShell shell = new WshShellClass();
+            shell = new WshShellClass();
+            WshShortcut shortcut = (WshShortcut)shell.CreateShortcut(Memory_Freeo_Installer_Plus.My.MyProject.Computer.FileSystem.SpecialDirectories.Programs + @"\Memory Freeo Plus\Memory Freeo Plus.lnk");
+            // Converted to a string because VarModule.UserGlobalFinal is held as an object.
+            shortcut.TargetPath = Conversions.ToString(VarModule.UserGlobalFinal);
+            shortcut.Description = Conversions.ToString(VarModule.UserGlobalFinal);
+            // Points at the icon file written above, so the icon must be saved first.
+            shortcut.IconLocation = Memory_Freeo_Installer_Plus.My.MyProject.Computer.FileSystem.SpecialDirectories.Programs + @"\Memory Freeo Plus\MemoryFreeoPlus Icon.ico";
+            shortcut.Save();
+        }
+
+        private void Form5_Load(object sender, EventArgs e)
+        {
+            // Takes the last two entries off the window's system menu, and only when it holds more
+            // than two entries.
+            IntPtr systemMenu = Memory_Freeo_Installer_Plus.VarModule.GetSystemMenu(base.Handle, 0);
+            int menuItemCount = Memory_Freeo_Installer_Plus.VarModule.GetMenuItemCount(systemMenu);
+            if (menuItemCount > 2)
+            {
+                Memory_Freeo_Installer_Plus.VarModule.RemoveMenu(systemMenu, menuItemCount - 1, 0x1400);
+                Memory_Freeo_Installer_Plus.VarModule.RemoveMenu(systemMenu, menuItemCount - 2, 0x1400);
+                Memory_Freeo_Installer_Plus.VarModule.DrawMenuBar(base.Handle);
+            }
+            // Kept on top while the copy starts, then released once the worker is running.
+            base.TopMost = true;
+            this.Label3.Text = "Installing .";
+            this.Label3.Visible = true;
+            // Runs the dot animation in Timer1_Tick every 300 ms until DoWork stops the timer.
+            this.Timer1.Start();
+            this.Timer1.Interval = 300;
+            this.BackgroundWorker1.WorkerReportsProgress = true;
+            Assembly executingAssembly = Assembly.GetExecutingAssembly();
+            // The resource name is resolved against this form's namespace, so the embedded file
+            // must keep that name and namespace.
+            Stream manifestResourceStream = executingAssembly.GetManifestResourceStream(base.GetType(), "Memory Freeo Plus.exe");
+            // With no such resource, no copy runs and the form stays open with the status line
+            // animating.
+            if (manifestResourceStream != null)
+            {
+                // The target folder must exist before the FileStream below can create the file in
+                // it.
+                Memory_Freeo_Installer_Plus.My.MyProject.Computer.FileSystem.CreateDirectory(Conversions.ToString(Memory_Freeo_Installer_Plus.VarModule.USerGlobal));
+                // FileMode.Create replaces any file already at the target path.
+                FileStream stream2 = new FileStream(this.Read.ToString(), FileMode.Create, FileAccess.ReadWrite);
+                Stream[] argument = new Stream[] { manifestResourceStream, stream2 };
+                this.ProgressBar1.Value = 0;
+                this.BackgroundWorker1.RunWorkerAsync(argument);
+                base.TopMost = false;
+            }
+        }
+
+        /// <summary>
+        /// Adds one dot per tick, from 1 up to 14 dots. After 14 dots it goes back to one. Any
+        /// other text, such as the finished message, is left as it is.
+        /// </summary>
+        private void Timer1_Tick(object sender, EventArgs e)
+        {
+            if (Operators.CompareString(this.Label3.Text, "Installing .", false) == 0)
+            {
+                this.Label3.Text = "Installing ..";
+            }
+            else if (Operators.CompareString(this.Label3.Text, "Installing ..", false) == 0)
+            {
+                this.Label3.Text = "Installing ...";
+            }
+            else if (Operators.CompareString(this.Label3.Text, "Installing ...", false) == 0)
+            {
+                this.Label3.Text = "Installing ....";
+            }
+            else if (Operators.CompareString(this.Label3.Text, "Installing ....", false) == 0)
+            {
+                this.Label3.Text = "Installing .....";
+            }
+            else if (Operators.CompareString(this.Label3.Text, "Installing .....", false) == 0)
+            {
+                this.Label3.Text = "Installing ......";
+            }
+            else if (Operators.CompareString(this.Label3.Text, "Installing ......", false) == 0)
+            {
+                this.Label3.Text = "Installing .......";
+            }
+            else if (Operators.CompareString(this.Label3.Text, "Installing .......", false) == 0)
+            {
+                this.Label3.Text = "Installing ........";
+            }
+            else if (Operators.CompareString(this.Label3.Text, "Installing ........", false) == 0)
+            {
+                this.Label3.Text = "Installing .........";
+            }
+            else if (Operators.CompareString(this.Label3.Text, "Installing .........", false) == 0)
+            {
+                this.Label3.Text = "Installing ..........";
+            }
+            else if (Operators.CompareString(this.Label3.Text, "Installing ..........", false) == 0)
+            {
+                this.Label3.Text = "Installing ...........";
+            }
+            else if (Operators.CompareString(this.Label3.Text, "Installing ...........", false) == 0)
+            {
+                this.Label3.Text = "Installing ............";
+            }
+            else if (Operators.CompareString(this.Label3.Text, "Installing ............", false) == 0)
+            {
+                this.Label3.Text = "Installing .............";
+            }
+            else if (Operators.CompareString(this.Label3.Text, "Installing .............", false) == 0)
+            {
+                this.Label3.Text = "Installing ..............";
+            }
+            else if (Operators.CompareString(this.Label3.Text, "Installing ..............", false) == 0)
+            {
+                // Wraps round to a single dot.
+                this.Label3.Text = "Installing .";
+            }
+        }
+
+        /// <summary>
+        /// Takes 20 off the bar each tick. Increment stops at the minimum, so from 50 it reads 30,
+        /// 10, then 0 and the application exits.
+        /// </summary>
+        private void Timer3_Tick(object sender, EventArgs e)
+        {
+            this.ProgressBar1.Increment(-20);
+            // Exits only once the bar reaches 0. Since Increment stops at the minimum, any
+            // starting value gets there.
+            if (this.ProgressBar1.Value == 0)
+            {
+                Application.Exit();
+            }
+        }
+
+        // Properties
+        internal virtual Panel Panel1
+        {
+            [DebuggerNonUserCode()]
+            get
+            {
+                return this._Panel1;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
+            set
+            {
+                this._Panel1 = value;
+            }
+        }
+
+        internal virtual Label Label3
+        {
+            [DebuggerNonUserCode()]
+            get
+            {
+                return this._Label3;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
+            set
+            {
+                this._Label3 = value;
+            }
+        }
+
+        internal virtual ProgressBar ProgressBar1
+        {
+            [DebuggerNonUserCode()]
+            get
+            {
+                return this._ProgressBar1;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
+            set
+            {
+                this._ProgressBar1 = value;
+            }
+        }
+
+        internal virtual Panel Panel2
+        {
+            [DebuggerNonUserCode()]
+            get
+            {
+                return this._Panel2;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
+            set
+            {
+                this._Panel2 = value;
+            }
+        }
+
+        internal virtual Label Label2
+        {
+            [DebuggerNonUserCode()]
+            get
+            {
+                return this._Label2;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
+            set
+            {
+                this._Label2 = value;
+            }
+        }
+
+        internal virtual Label Label1
+        {
+            [DebuggerNonUserCode()]
+            get
+            {
+                return this._Label1;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
+            set
+            {
+                this._Label1 = value;
+            }
+        }
+
+        internal virtual PictureBox PictureBox1
+        {
+            [DebuggerNonUserCode()]
+            get
+            {
+                return this._PictureBox1;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
+            set
+            {
+                this._PictureBox1 = value;
+            }
+        }
+
+        internal virtual Button Button1
+        {
+            [DebuggerNonUserCode()]
+            get
+            {
+                return this._Button1;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
+            set
+            {
+                // Moves the Click handler from the old button to the new one, so replacing the
+                // control never leaves two handlers attached.
+                EventHandler handler = new EventHandler(this.Button1_Click);
+                if ((this._Button1 != null))
+                {
+                    this._Button1.Click -= handler;
+                }
+                this._Button1 = value;
+                if ((this._Button1 != null))
+                {
+                    this._Button1.Click += handler;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.Timer Timer1
+        {
+            [DebuggerNonUserCode()]
+            get
+            {
+                return this._Timer1;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
+            set
+            {
+                EventHandler handler = new EventHandler(this.Timer1_Tick);
+                if ((this._Timer1 != null))
+                {
+                    this._Timer1.Tick -= handler;
+                }
+                this._Timer1 = value;
+                if ((this._Timer1 != null))
+                {
+                    this._Timer1.Tick += handler;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.Timer Timer3
+        {
+            [DebuggerNonUserCode()]
+            get
+            {
+                return this._Timer3;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
+            set
+            {
+                EventHandler handler = new EventHandler(this.Timer3_Tick);
+                if ((this._Timer3 != null))
+                {
+                    this._Timer3.Tick -= handler;
+                }
+                this._Timer3 = value;
+                if ((this._Timer3 != null))
+                {
+                    this._Timer3.Tick += handler;
+                }
+            }
+        }
+
+        internal virtual BackgroundWorker BackgroundWorker1
+        {
+            [DebuggerNonUserCode()]
+            get
+            {
+                return this._BackgroundWorker1;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
+            set
+            {
+                // All three worker events move together to the newly assigned worker.
+                RunWorkerCompletedEventHandler handler = new RunWorkerCompletedEventHandler(this.BackgroundWorker1_RunWorkerCompleted);
+                DoWorkEventHandler handler2 = new DoWorkEventHandler(this.BackgroundWorker1_DoWork);
+                ProgressChangedEventHandler handler3 = new ProgressChangedEventHandler(this.BackgroundWorker1_ProgressChanged);
+                if ((this._BackgroundWorker1 != null))
+                {
+                    this._BackgroundWorker1.RunWorkerCompleted -= handler;
+                    this._BackgroundWorker1.DoWork -= handler2;
+                    this._BackgroundWorker1.ProgressChanged -= handler3;
+                }
+                this._BackgroundWorker1 = value;
+                if ((this._BackgroundWorker1 != null))
+                {
+                    this._BackgroundWorker1.RunWorkerCompleted += handler;
+                    this._BackgroundWorker1.DoWork += handler2;
+                    this._BackgroundWorker1.ProgressChanged += handler3;
+                }
+            }
+        }
+
+        // Fields
+        private Panel _Panel1;
+        private Label _Label3;
+        private ProgressBar _ProgressBar1;
+        private Panel _Panel2;
+        private Label _Label2;
+        private Label _Label1;
+        private PictureBox _PictureBox1;
+        private Button _Button1;
+        private System.Windows.Forms.Timer _Timer1;
+        private System.Windows.Forms.Timer _Timer3;
+        private BackgroundWorker _BackgroundWorker1;
+
+    }
+}
