@@ -75,7 +75,7 @@ namespace Memory_Freeo_Installer_Plus
             this.BackgroundWorker1 = new BackgroundWorker();
             this.Panel1.SuspendLayout();
             this.Panel2.SuspendLayout();
-            this.PictureBox1.BeginInit();
+            ((ISupportInitialize)this.PictureBox1).BeginInit();
             this.SuspendLayout();
             this.Panel1.BorderStyle = BorderStyle.Fixed3D;
             this.Panel1.Controls.Add(this.Label3);
@@ -166,7 +166,7 @@ namespace Memory_Freeo_Installer_Plus
             this.Panel1.PerformLayout();
             this.Panel2.ResumeLayout(false);
             this.Panel2.PerformLayout();
-            this.PictureBox1.EndInit();
+            ((ISupportInitialize)this.PictureBox1).EndInit();
             this.ResumeLayout(false);
         }
 
