@@ -76,10 +76,11 @@ public class WizardTests
         var timer = new System.Windows.Forms.Timer { Interval = 20 };
         timer.Tick += (s, e) =>
         {
-            if (condition() || DateTime.Now > deadline)
+            bool met = condition();
+            if (met || DateTime.Now > deadline)
             {
                 timer.Dispose();
-                if (condition()) done.SetResult(true); else done.SetException(new TimeoutException());
+                if (met) done.SetResult(true); else done.SetException(new TimeoutException());
             }
         };
         timer.Start();

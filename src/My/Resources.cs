@@ -4,7 +4,7 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace Memory_Freeo_Installer_Plus.My.Resources
 {
-    // Images and the icon of the setup, held in Resources.resx beside this file.
+    // Images and the icon of the setup, held in src/Resources.resx.
     [StandardModule()]
     internal sealed class Resources
     {
