@@ -21,7 +21,8 @@ namespace Memory_Freeo_Installer_Plus
         // Fields
         private IContainer components;
         /// <summary>
-        /// Set to 1 by DoWork when it ends, and read in RunWorkerCompleted.
+        /// Set to 1 by DoWork after a whole copy that Cancel did not stop, and read in
+        /// RunWorkerCompleted and Form5_FormClosing.
         /// </summary>
         private int Completed;
         /// <summary>
@@ -171,12 +172,14 @@ namespace Memory_Freeo_Installer_Plus
         }
 
         /// <summary>
-        /// Cancelling only starts Timer3. The bar is then wound back and the application exits.
+        /// Cancelling stops the copy and starts Timer3. The bar is then wound back and the
+        /// application exits.
         /// </summary>
         private void Button1_Click(object sender, EventArgs e)
         {
             if (MessageBox.Show("Are you sure you want to Exit The Setup ?", "Setup Interuppted", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.Yes)
             {
+                this.BackgroundWorker1.CancelAsync();
                 Interaction.MsgBox("BackTracking Current Progress", MsgBoxStyle.Information, "Setup Cancelled");
                 this.Timer3.Start();
             }
@@ -197,6 +200,7 @@ namespace Memory_Freeo_Installer_Plus
             int num;
             int num3;
             int num2;
+            bool copied = false;
             try
             {
                 num3 = 0;
@@ -216,13 +220,16 @@ namespace Memory_Freeo_Installer_Plus
                         this.BackgroundWorker1.ReportProgress(num2);
                     }
                 }
-                while (num != 0);
+                while (num != 0 && !this.BackgroundWorker1.CancellationPending);
+                // Writes out what the stream still buffers, so a full disk is caught below.
+                stream2.Flush();
+                copied = num == 0;
             }
             catch (Exception exception1)
             {
                 ProjectData.SetProjectError(exception1);
                 Exception exception = exception1;
-                Interaction.MsgBox("Woof", MsgBoxStyle.OkOnly, null);
+                Interaction.MsgBox(exception.Message, MsgBoxStyle.OkOnly, null);
                 ProjectData.ClearProjectError();
             }
             finally
@@ -232,9 +239,16 @@ namespace Memory_Freeo_Installer_Plus
                 stream.Dispose();
                 stream2.Dispose();
                 this.Timer1.Stop();
-                Interaction.MsgBox("Memory Freeo Plus was Succesfully Installed", MsgBoxStyle.Information, null);
-                // Signals RunWorkerCompleted to close this step and open the next one.
-                this.Completed = 1;
+                // Only a whole copy is reported, and only one that Cancel has not stopped goes on.
+                if (copied)
+                {
+                    Interaction.MsgBox("Memory Freeo Plus was Succesfully Installed", MsgBoxStyle.Information, null);
+                    if (!this.BackgroundWorker1.CancellationPending)
+                    {
+                        // Signals RunWorkerCompleted to close this step and open the next one.
+                        this.Completed = 1;
+                    }
+                }
             }
         }
 
@@ -249,8 +263,8 @@ namespace Memory_Freeo_Installer_Plus
 
         private void BackgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Completed is set only at the end of DoWork, so this is skipped until that code has
-            // run.
+            // Completed is set only at the end of DoWork after a whole copy that was not cancelled,
+            // so this is skipped otherwise.
             if (this.Completed == 1)
             {
                 // Published only after a completed copy, so the shortcut made on close points at
@@ -265,15 +279,20 @@ namespace Memory_Freeo_Installer_Plus
         }
 
         /// <summary>
-        /// Runs on every close of this form. It writes the icon and a shortcut into a "Memory Freeo
-        /// Plus" folder under the Start-menu Programs directory. The shortcut target is
-        /// VarModule.UserGlobalFinal, which is only set after a completed copy.
+        /// Runs on every close of this form. After a completed copy it writes the icon and a
+        /// shortcut into a "Memory Freeo Plus" folder under the Start-menu Programs directory. The
+        /// shortcut target is VarModule.UserGlobalFinal, which is only set after a completed copy.
         /// </summary>
         private void Form5_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // A cancelled or failed setup leaves no Start-menu entry.
+            if (this.Completed != 1)
+            {
+                return;
+            }
             // The folder must exist before the icon file and the shortcut are written into it.
             Memory_Freeo_Installer_Plus.My.MyProject.Computer.FileSystem.CreateDirectory(Memory_Freeo_Installer_Plus.My.MyProject.Computer.FileSystem.SpecialDirectories.Programs + @"\Memory Freeo Plus\");
-            FileStream stream = new FileStream(Memory_Freeo_Installer_Plus.My.MyProject.Computer.FileSystem.SpecialDirectories.Programs + @"\Memory Freeo Plus\MemoryFreeoPlus Icon.ico", FileMode.OpenOrCreate);
+            FileStream stream = new FileStream(Memory_Freeo_Installer_Plus.My.MyProject.Computer.FileSystem.SpecialDirectories.Programs + @"\Memory Freeo Plus\MemoryFreeoPlus Icon.ico", FileMode.Create);
             Memory_Freeo_Installer_Plus.My.Resources.Resources.process.Save(stream);
             stream.Close();
             stream.Dispose();
@@ -308,6 +327,7 @@ namespace Memory_Freeo_Installer_Plus
             this.Timer1.Start();
             this.Timer1.Interval = 300;
             this.BackgroundWorker1.WorkerReportsProgress = true;
+            this.BackgroundWorker1.WorkerSupportsCancellation = true;
             Assembly executingAssembly = Assembly.GetExecutingAssembly();
             // The resource name is resolved against this form's namespace, so the embedded file
             // must keep that name and namespace.

@@ -17,6 +17,7 @@ using Xunit;
 public class WizardTests
 {
     private static readonly string Temp = Path.Combine(Path.GetTempPath(), "wizard-tests-" + Guid.NewGuid().ToString("N"));
+    private static readonly string StartMenuFolder = Path.Combine(Temp, "data", "applications", "Memory Freeo Plus");
 
     // Under Mono the worker's events of a later run went astray when each run had a thread of its
     // own, so every run of the program uses this one UI thread.
@@ -212,8 +213,7 @@ public class WizardTests
     [Fact]
     public void InstallCopiesTheProgramMakesTheStartMenuEntryAndFinishEnds()
     {
-        string programs = Path.Combine(Temp, "data", "applications", "Memory Freeo Plus");
-        if (Directory.Exists(programs)) Directory.Delete(programs, true);
+        if (Directory.Exists(StartMenuFolder)) Directory.Delete(StartMenuFolder, true);
         VarModule.UserGlobalFinal = null;
         Form5 form5 = null;
         RunProgram(async () =>
@@ -236,17 +236,51 @@ public class WizardTests
         Assert.Equal(100, form5.ProgressBar1.Value);
         Assert.Equal(Temp + @"\Program Files\Memory Freeo Plus\Memory Freeo Plus.exe", VarModule.UserGlobalFinal);
 
-        Assert.True(new FileInfo(Path.Combine(programs, "MemoryFreeoPlus Icon.ico")).Length > 0);
-        string shortcut = File.ReadAllText(Path.Combine(programs, "Memory Freeo Plus.lnk"));
+        Assert.True(new FileInfo(Path.Combine(StartMenuFolder, "MemoryFreeoPlus Icon.ico")).Length > 0);
+        string shortcut = File.ReadAllText(Path.Combine(StartMenuFolder, "Memory Freeo Plus.lnk"));
         Assert.Contains("TargetPath=" + VarModule.UserGlobalFinal + "\n", shortcut);
         Assert.Contains("IconLocation=" + MyProject.Computer.FileSystem.SpecialDirectories.Programs + @"\Memory Freeo Plus\MemoryFreeoPlus Icon.ico", shortcut);
     }
 
+    // A copy onto a full disk (/dev/full) shows its error (the text of Mono's message box) instead
+    // of the success message and does not go on; Cancel then ends the setup with no Start-menu entry.
+    [Fact]
+    public void InstallOntoAFullDiskShowsTheErrorAndDoesNotGoOn()
+    {
+        string folder = Path.Combine(Temp, "full");
+        Directory.CreateDirectory(folder);
+        System.Diagnostics.Process.Start("ln", "-sf /dev/full \"" + Path.Combine(folder, "Memory Freeo Plus.exe") + "\"").WaitForExit();
+        if (Directory.Exists(StartMenuFolder)) Directory.Delete(StartMenuFolder, true);
+        RunProgram(async () =>
+        {
+            var form4 = await ToDestination();
+            form4.TextBox1.Text = folder;
+            form4.Button1.PerformClick();
+            var form5 = MyProject.Forms.Form5;
+            await Until(() => OpenDialog() != null);
+            var dialog = OpenDialog();
+            Assert.StartsWith("Disk full", (string)dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog));
+            Answer(DialogResult.OK);
+            await Until(() => !form5.BackgroundWorker1.IsBusy);
+            // One more tick lets RunWorkerCompleted run.
+            await Until(() => true);
+            Assert.Null(OpenDialog());
+            Assert.True(form5.Visible);
+
+            var captions = Answer(DialogResult.Yes, DialogResult.OK);
+            form5.Button1.PerformClick();
+            Assert.Equal(new[] { "Setup Interuppted", "Setup Cancelled" }, captions);
+        });
+        Assert.False(Directory.Exists(StartMenuFolder));
+    }
+
     // The copy's own message box disables Form5 under Mono (not on Windows), so Cancel is
     // clicked through the button's OnClick, which raises its Click event as a user's click does.
+    // Cancel wins over the finished copy: no next step and no Start-menu entry.
     [Fact]
     public void CancelDuringInstallAsksThenWindsBackAndEnds()
     {
+        if (Directory.Exists(StartMenuFolder)) Directory.Delete(StartMenuFolder, true);
         Form5 form5 = null;
         RunProgram(async () =>
         {
@@ -266,6 +300,7 @@ public class WizardTests
             Assert.Equal(new[] { "Setup Interuppted", "Setup Cancelled" }, captions);
         });
         Assert.Equal(0, form5.ProgressBar1.Value);
+        Assert.False(Directory.Exists(StartMenuFolder));
     }
 
     [Fact]
