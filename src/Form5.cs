@@ -28,7 +28,7 @@ namespace Memory_Freeo_Installer_Plus
         /// <summary>
         /// Destination path of the program file, fixed when the form is constructed.
         /// </summary>
-        private object Read;
+        private object ProgramPath;
 
         // Methods
         public Form5()
@@ -38,7 +38,7 @@ namespace Memory_Freeo_Installer_Plus
             // Full path of the installed program: the folder held in VarModule.USerGlobal with the
             // file name appended directly, so that folder value must already end with a path
             // separator.
-            this.Read = Operators.ConcatenateObject(VarModule.USerGlobal, "Memory Freeo Plus.exe");
+            this.ProgramPath = Operators.ConcatenateObject(VarModule.USerGlobal, "Memory Freeo Plus.exe");
             this.InitializeComponent();
         }
 
@@ -176,41 +176,40 @@ namespace Memory_Freeo_Installer_Plus
             // The argument is built in Form5_Load as { source, destination }, so index 0 is read
             // from and index 1 is written to.
             Stream[] argument = (Stream[])e.Argument;
-            Stream stream = argument[0];
-            Stream stream2 = argument[1];
+            Stream source = argument[0];
+            Stream destination = argument[1];
             byte[] buffer = new byte[148577];
-            int num;
-            int num3;
-            int num2;
+            int bytesRead;
+            int totalRead;
+            int percent;
             bool copied = false;
             try
             {
-                num3 = 0;
+                totalRead = 0;
                 do
                 {
                     // Read may return fewer bytes than asked for. Only the count returned is
                     // written and added to the total.
-                    num = stream.Read(buffer, 0, buffer.Length);
-                    stream2.Write(buffer, 0, num);
-                    num3 = checked(num3 + num);
+                    bytesRead = source.Read(buffer, 0, buffer.Length);
+                    destination.Write(buffer, 0, bytesRead);
+                    totalRead = checked(totalRead + bytesRead);
                     // Percentage of the resource read so far, rounded to a whole number. For a
                     // 297154-byte resource, the first chunk of 148577 bytes gives 50 and the
                     // second gives 100. The last Read returns 0 and reports 100 again.
-                    num2 = checked((int)Math.Round((double)num3 / (double)stream.Length * 100.0));
-                    if ((num2 % 1) == 0)
+                    percent = checked((int)Math.Round((double)totalRead / (double)source.Length * 100.0));
+                    if ((percent % 1) == 0)
                     {
-                        this.BackgroundWorker1.ReportProgress(num2);
+                        this.BackgroundWorker1.ReportProgress(percent);
                     }
                 }
-                while (num != 0 && !this.BackgroundWorker1.CancellationPending);
-                // Writes out what the stream still buffers, so a full disk is caught below.
-                stream2.Flush();
-                copied = num == 0;
+                while (bytesRead != 0 && !this.BackgroundWorker1.CancellationPending);
+                // Writes out what the destination still buffers, so a full disk is caught below.
+                destination.Flush();
+                copied = bytesRead == 0;
             }
-            catch (Exception exception1)
+            catch (Exception exception)
             {
-                ProjectData.SetProjectError(exception1);
-                Exception exception = exception1;
+                ProjectData.SetProjectError(exception);
                 Interaction.MsgBox(exception.Message, MsgBoxStyle.OkOnly, null);
                 ProjectData.ClearProjectError();
             }
@@ -218,8 +217,8 @@ namespace Memory_Freeo_Installer_Plus
             {
                 // Both streams are opened in Form5_Load and closed only here, on the worker
                 // thread, whether or not the copy threw.
-                stream.Dispose();
-                stream2.Dispose();
+                source.Dispose();
+                destination.Dispose();
                 this.Timer1.Stop();
                 // Only a whole copy is reported, and only one that Cancel has not stopped goes on.
                 if (copied)
@@ -251,7 +250,7 @@ namespace Memory_Freeo_Installer_Plus
             {
                 // Published only after a completed copy, so the shortcut made on close points at
                 // the installed program file.
-                VarModule.UserGlobalFinal = RuntimeHelpers.GetObjectValue(this.Read);
+                VarModule.UserGlobalFinal = this.ProgramPath;
                 this.Label3.Text = "Installing has Finished Proceeding to Next Step";
                 // Closing raises Form5_FormClosing, which writes the icon and shortcut before the
                 // next step is shown.
@@ -279,7 +278,6 @@ namespace Memory_Freeo_Installer_Plus
             stream.Close();
             stream.Dispose();
             WshShell shell = new WshShellClass();
-            shell = new WshShellClass();
             WshShortcut shortcut = (WshShortcut)shell.CreateShortcut(Memory_Freeo_Installer_Plus.My.MyProject.Computer.FileSystem.SpecialDirectories.Programs + @"\Memory Freeo Plus\Memory Freeo Plus.lnk");
             // Converted to a string because VarModule.UserGlobalFinal is held as an object.
             shortcut.TargetPath = Conversions.ToString(VarModule.UserGlobalFinal);
@@ -322,8 +320,8 @@ namespace Memory_Freeo_Installer_Plus
                 // it.
                 Memory_Freeo_Installer_Plus.My.MyProject.Computer.FileSystem.CreateDirectory(Conversions.ToString(Memory_Freeo_Installer_Plus.VarModule.USerGlobal));
                 // FileMode.Create replaces any file already at the target path.
-                FileStream stream2 = new FileStream(this.Read.ToString(), FileMode.Create, FileAccess.ReadWrite);
-                Stream[] argument = new Stream[] { manifestResourceStream, stream2 };
+                FileStream destination = new FileStream(this.ProgramPath.ToString(), FileMode.Create, FileAccess.ReadWrite);
+                Stream[] argument = new Stream[] { manifestResourceStream, destination };
                 this.ProgressBar1.Value = 0;
                 this.BackgroundWorker1.RunWorkerAsync(argument);
                 base.TopMost = false;
@@ -591,21 +589,21 @@ namespace Memory_Freeo_Installer_Plus
             set
             {
                 // All three worker events move together to the newly assigned worker.
-                RunWorkerCompletedEventHandler handler = new RunWorkerCompletedEventHandler(this.BackgroundWorker1_RunWorkerCompleted);
-                DoWorkEventHandler handler2 = new DoWorkEventHandler(this.BackgroundWorker1_DoWork);
-                ProgressChangedEventHandler handler3 = new ProgressChangedEventHandler(this.BackgroundWorker1_ProgressChanged);
+                RunWorkerCompletedEventHandler completedHandler = new RunWorkerCompletedEventHandler(this.BackgroundWorker1_RunWorkerCompleted);
+                DoWorkEventHandler doWorkHandler = new DoWorkEventHandler(this.BackgroundWorker1_DoWork);
+                ProgressChangedEventHandler progressHandler = new ProgressChangedEventHandler(this.BackgroundWorker1_ProgressChanged);
                 if ((this._BackgroundWorker1 != null))
                 {
-                    this._BackgroundWorker1.RunWorkerCompleted -= handler;
-                    this._BackgroundWorker1.DoWork -= handler2;
-                    this._BackgroundWorker1.ProgressChanged -= handler3;
+                    this._BackgroundWorker1.RunWorkerCompleted -= completedHandler;
+                    this._BackgroundWorker1.DoWork -= doWorkHandler;
+                    this._BackgroundWorker1.ProgressChanged -= progressHandler;
                 }
                 this._BackgroundWorker1 = value;
                 if ((this._BackgroundWorker1 != null))
                 {
-                    this._BackgroundWorker1.RunWorkerCompleted += handler;
-                    this._BackgroundWorker1.DoWork += handler2;
-                    this._BackgroundWorker1.ProgressChanged += handler3;
+                    this._BackgroundWorker1.RunWorkerCompleted += completedHandler;
+                    this._BackgroundWorker1.DoWork += doWorkHandler;
+                    this._BackgroundWorker1.ProgressChanged += progressHandler;
                 }
             }
         }
