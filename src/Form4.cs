@@ -13,7 +13,7 @@ namespace Memory_Freeo_Installer_Plus
         public Form4()
         {
             Load += Form4_Load;
-            MEmpath = "\\Memory Freeo Plus";
+            ProgramFolder = "\\Memory Freeo Plus";
             InitializeComponent();
         }
 
@@ -31,10 +31,9 @@ namespace Memory_Freeo_Installer_Plus
 
         private void Button1_Click(object sender, EventArgs e)
         {
-            VarModule.USerGlobal = TextBox1.Text + @"\";
+            VarModule.UserGlobal = TextBox1.Text + @"\";
             Close();
-            Form5 form5 = My.MyProject.Forms.Form5;
-            form5.Show();
+            My.MyProject.Forms.Form5.Show();
         }
 
         private void Button4_Click(object sender, EventArgs e)
@@ -43,9 +42,7 @@ namespace Memory_Freeo_Installer_Plus
             if (MessageBox.Show("Are you sure you want to Back to Language Selection.", "Setup Interuppted", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 Close();
-                Form1 form = My.MyProject.Forms.Form1;
-                Point location = new Point(573, 339);
-                form.Location = location;
+                My.MyProject.Forms.Form1.Location = new Point(573, 339);
                 My.MyProject.Forms.Form1.ComboBox1.SelectedItem = null;
                 My.MyProject.Forms.Form1.Show();
             }
@@ -58,12 +55,12 @@ namespace Memory_Freeo_Installer_Plus
             fb.Description = "Choose a Folder To Where Memory Freeo Plus must Be Installed";
             if (fb.ShowDialog() == DialogResult.OK)
             {
-                TextBox1.Text = fb.SelectedPath + MEmpath;
-                VarModule.USerGlobal = TextBox1.Text + @"\";
+                TextBox1.Text = fb.SelectedPath + ProgramFolder;
+                VarModule.UserGlobal = TextBox1.Text + @"\";
             }
             else
             {
-                VarModule.USerGlobal = TextBox1.Text + @"\";
+                VarModule.UserGlobal = TextBox1.Text + @"\";
             }
         }
 
@@ -71,7 +68,7 @@ namespace Memory_Freeo_Installer_Plus
 
         #region Variable Declarations
 
-        public string MEmpath;
+        public string ProgramFolder;
 
         #endregion
 
@@ -89,8 +86,8 @@ namespace Memory_Freeo_Installer_Plus
             }
 
             TopMost = true;
-            TextBox1.Text = Environment.GetEnvironmentVariable("Homedrive") + @"\Program Files" + MEmpath;
-            VarModule.USerGlobal = TextBox1.Text + @"\";
+            TextBox1.Text = Environment.GetEnvironmentVariable("Homedrive") + @"\Program Files" + ProgramFolder;
+            VarModule.UserGlobal = TextBox1.Text + @"\";
         }
 
         #endregion

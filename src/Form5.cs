@@ -35,10 +35,10 @@ namespace Memory_Freeo_Installer_Plus
         {
             this.FormClosing += new FormClosingEventHandler(this.Form5_FormClosing);
             this.Load += new EventHandler(this.Form5_Load);
-            // Full path of the installed program: the folder held in VarModule.USerGlobal with the
+            // Full path of the installed program: the folder held in VarModule.UserGlobal with the
             // file name appended directly, so that folder value must already end with a path
             // separator.
-            this.ProgramPath = Operators.ConcatenateObject(VarModule.USerGlobal, "Memory Freeo Plus.exe");
+            this.ProgramPath = Operators.ConcatenateObject(VarModule.UserGlobal, "Memory Freeo Plus.exe");
             this.InitializeComponent();
         }
 
@@ -318,7 +318,7 @@ namespace Memory_Freeo_Installer_Plus
             {
                 // The target folder must exist before the FileStream below can create the file in
                 // it.
-                Memory_Freeo_Installer_Plus.My.MyProject.Computer.FileSystem.CreateDirectory(Conversions.ToString(Memory_Freeo_Installer_Plus.VarModule.USerGlobal));
+                Memory_Freeo_Installer_Plus.My.MyProject.Computer.FileSystem.CreateDirectory(Conversions.ToString(Memory_Freeo_Installer_Plus.VarModule.UserGlobal));
                 // FileMode.Create replaces any file already at the target path.
                 FileStream destination = new FileStream(this.ProgramPath.ToString(), FileMode.Create, FileAccess.ReadWrite);
                 Stream[] argument = new Stream[] { manifestResourceStream, destination };

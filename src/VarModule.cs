@@ -8,7 +8,7 @@ namespace Memory_Freeo_Installer_Plus
     internal sealed class VarModule
     {
         // Install folder chosen in Form4, ending with a path separator.
-        public static object USerGlobal;
+        public static object UserGlobal;
         // Full path of the installed program, set by Form5 once the copy has finished.
         public static object UserGlobalFinal;
 

@@ -162,7 +162,7 @@ public class WizardTests
             form4.Button3.PerformClick();
             Assert.Single(captions);
             Assert.Equal(Path.Combine(Temp, "typed"), form4.TextBox1.Text);
-            Assert.Equal(Path.Combine(Temp, "typed") + @"\", VarModule.USerGlobal);
+            Assert.Equal(Path.Combine(Temp, "typed") + @"\", VarModule.UserGlobal);
             Application.Exit();
         });
     }
