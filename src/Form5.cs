@@ -196,7 +196,7 @@ namespace Memory_Freeo_Installer_Plus
                     // Percentage of the resource read so far, rounded to a whole number. For a
                     // 297154-byte resource, the first chunk of 148577 bytes gives 50 and the
                     // second gives 100. The last Read returns 0 and reports 100 again.
-                    percent = checked((int)Math.Round((double)totalRead / (double)source.Length * 100.0));
+                    percent = checked((int)Math.Round((double)totalRead / source.Length * 100.0));
                     if ((percent % 1) == 0)
                     {
                         this.BackgroundWorker1.ReportProgress(percent);
